@@ -14,7 +14,7 @@ namespace App.Grpc.Protobuf.Tests
         public void EveryServiceMethodResolvesToItsMessageClasses()
         {
             var services = Samples.Files.SelectMany(file => file.Services).ToList();
-            Assert.Equal(2, services.Count);
+            Assert.Equal(16, services.Count);
             foreach (var method in services.SelectMany(service => service.Methods))
             {
                 foreach (var type in new[] { method.InputType, method.OutputType })
@@ -30,10 +30,11 @@ namespace App.Grpc.Protobuf.Tests
         [Fact]
         public void EveryMessageRoundTripsOnEveryWirePath()
         {
-            Assert.Equal(3, Samples.Files.Count(file => file.MessageTypes.Count > 0));
+            Assert.Equal(17, Samples.Files.Count(file => file.MessageTypes.Count > 0));
             foreach (var descriptor in Samples.Messages)
             {
                 var message = Samples.Fill(descriptor);
+                Assert.Same(descriptor, message.Descriptor);
                 byte[] bytes = message.ToByteArray();
                 Assert.Equal(message, descriptor.Parser.ParseFrom(bytes));
 
