@@ -133,7 +133,8 @@ namespace App.Grpc.Protobuf {
         if (field.IsMap) {
           ((pbc::MapField<string, string>) mine).MergeFrom((pbc::MapField<string, string>) value);
         } else if (field.IsRepeated) {
-          foreach (var item in (global::System.Collections.IList) value) ((global::System.Collections.IList) mine).Add(item);
+          // A copy is walked, so a message merged into itself doubles its entries and does not loop.
+          foreach (var item in new global::System.Collections.ArrayList((global::System.Collections.ICollection) value)) ((global::System.Collections.IList) mine).Add(item);
         } else if (IsWrapper(field)) {
           // An empty wrapped value only fills a field that is still null.
           if (value != null && (mine == null || !IsDefault(value))) field.Accessor.SetValue(this, value);

@@ -76,6 +76,12 @@ namespace App.Grpc.Protobuf.Tests
             var empty = new ShipmentDeliveryDetailsReq();
             empty.MergeFrom(new ShipmentDeliveryDetailsReq { Id = "" });
             Assert.Equal("", empty.Id);
+
+            // Merged into itself, a message doubles its entries, as the generated classes do.
+            var self = new ShipmentDeliveriesListRes();
+            self.Items.Add(new ShipmentDeliveriesRes { Id = "1" });
+            Assert.True(System.Threading.Tasks.Task.Run(() => self.MergeFrom(self)).Wait(TimeSpan.FromSeconds(10)));
+            Assert.Equal(2, self.Items.Count);
         }
 
         [Fact]
